@@ -2,6 +2,9 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class PauseMenu : MonoBehaviour{
+	public bool pauseEnabled;
+	public GUISkin myskin;
+	public Font pauseMenuFont;
 
 	public virtual void Start (){
 		pauseEnabled = true;
