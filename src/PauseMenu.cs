@@ -7,11 +7,11 @@ public partial class PauseMenu : MonoBehaviour{
 	public Font pauseMenuFont;
 
 	public virtual void Start (){
-		pauseEnabled = true;
-		// Timescale 0 stops physics and scaled time from the first frame, but Update and OnGUI
+		pauseEnabled = false;
+		// Time scale and volume outlive a level load; at timescale 0 Update and OnGUI
 		// still run, so Escape and the buttons keep working while paused.
-		Time.timeScale = 0;
-		AudioListener.volume = 0;
+		Time.timeScale = 1;
+		AudioListener.volume = 1;
 	}
 	
 	public virtual void Update (){
@@ -47,7 +47,7 @@ public partial class PauseMenu : MonoBehaviour{
 				AudioListener.volume = 1;
 			}
 			
-			// Reloading the scene runs Start again, so the level comes back paused and muted.
+			// Reloading the scene runs Start again, so the level comes back running, with sound.
 			if ( GUI.Button (new Rect (Screen.width / 2 - 100, Screen.height / 2 - 50, 250, 50),"Restart Level") )
 				Application.LoadLevel (Application.loadedLevelName);
 		}
